@@ -45,8 +45,8 @@ namespace HelloWorld
 			// duplicate key if run twice.
 			if (initialized) return;
 			initialized = true;
-			((Dictionary<string, object>)(PABCSystem.PABCSystem.__CONFIG__)).Add("locale", "ru");
-			((Dictionary<string, object>)(PABCSystem.PABCSystem.__CONFIG__)).Add("full_locale", "ru-RU");
+			PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+			PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
 			PABCSystem.PABCSystem.IsConsoleApplication = true;
 			// Modules start in the order listed in the ModuleConfig attribute on Program.
 			__RedirectIOMode.__RedirectIOMode.__InitModule__();
