@@ -7,10 +7,10 @@ public class ModuleConfigAttribute : System.Attribute
 	public string ModuleNames;
 	
 	/// <summary>
-	/// The argument i is stored as count; ModuleNames is stored unparsed.
+	/// The arguments are stored as given; moduleNames is not parsed.
 	/// </summary>
-	public ModuleConfigAttribute(int i, string j)
+	public ModuleConfigAttribute(int count, string moduleNames)
 	{
-		count = i;ModuleNames=j;
+		this.count = count; ModuleNames = moduleNames;
 	}
 }
